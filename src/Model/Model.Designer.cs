@@ -1,3 +1,13 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CustomPermissionModel", "FK_RolePermissions_Permissions", "Permissions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::CustomPermission.Model.Permissions), "RolePermissions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CustomPermission.Model.RolePermissions), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CustomPermissionModel", "FK_RolePermissions_Roles", "Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::CustomPermission.Model.Roles), "RolePermissions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CustomPermission.Model.RolePermissions), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CustomPermissionModel", "FK_UserRoles_Roles", "Roles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::CustomPermission.Model.Roles), "UserRoles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CustomPermission.Model.UserRoles), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("CustomPermissionModel", "FK_UserRoles_Users", "Users", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::CustomPermission.Model.Users), "UserRoles", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CustomPermission.Model.UserRoles), true)]
+
+#endregion
+
 namespace CustomPermission.Model
 {
     #region Entities
