@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace CustomPermission.Tests
@@ -40,6 +43,20 @@ namespace CustomPermission.Tests
             Assert.Equal(name + "@example.org", page.Value("txtEmail"));
             Assert.False(page.Item(first).Checked);
             Assert.True(page.Item(second).Checked);
+        }
+
+        [Fact]
+        public void UsersSavedAtTheSameTimeAreEachStoredOnce()
+        {
+            string name = "user" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            WebPage[] pages = Enumerable.Range(0, 12).Select(i => new WebPage(site.Url + "MangeUsers.aspx").Click("lbAdd")).ToArray();
+            Task.WaitAll(pages.Select((page, i) => Task.Factory.StartNew(() =>
+                page.Post("txtUsername", name + i, "txtPassword", "secret", "txtEmail", name + i + "@example.com", "btnSave", "Save"),
+                TaskCreationOptions.LongRunning)).ToArray());
+
+            string list = new WebPage(site.Url + "MangeUsers.aspx").Html;
+            for (int i = 0; i < pages.Length; i++)
+                Assert.Single(Regex.Matches(list, "<td>" + name + i + "@example.com</td>"));
         }
 
         [Fact]
