@@ -122,6 +122,7 @@ namespace CustomPermission.Admin
                                              join userrole in DataContext.Context.UserRoles on user.UserID equals userrole.UserID
                                              where userrole.RoleID == roleid
                                              select user.Username).ToList();
+                                Application.Lock();
                                 if (Application["AffectedUsers"] == null)
                                 {
                                     Application["AffectedUsers"] = users;
@@ -138,6 +139,7 @@ namespace CustomPermission.Admin
                                     }
 
                                 }
+                                Application.UnLock();
 
                                 break;
                                 
