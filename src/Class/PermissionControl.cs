@@ -11,7 +11,7 @@ namespace CustomPermission.Class
 {
     public class PermissionControl
     {
-        private readonly static HttpSessionState Session = HttpContext.Current.Session;
+        private readonly HttpSessionState Session = HttpContext.Current.Session;
         private readonly static HttpApplicationState Application = HttpContext.Current.Application;
 
         public PermissionControl() {
