@@ -24,8 +24,8 @@ namespace CustomPermission.Admin
             int roleID = Convert.ToInt32(e.CommandArgument);
                  
             //load Role title from the database
-            var typercall = DataContext.Context.Roles.Where(r => r.RoleID == roleID).FirstOrDefault();
-            txtRoleTitle.Text = typercall.RoleTitle;
+            var role = DataContext.Context.Roles.Where(r => r.RoleID == roleID).FirstOrDefault();
+            txtRoleTitle.Text = role.RoleTitle;
 
             //set the selected property of the permissions from RolePermissions class
             List<ListItem> li = (from p in DataContext.Context.Permissions.AsEnumerable()
@@ -39,7 +39,7 @@ namespace CustomPermission.Admin
                                   ).ToList();
 
             //load Role title text from the database
-            txtRoleTitle.Text = typercall.RoleTitle;
+            txtRoleTitle.Text = role.RoleTitle;
             ViewState["RoleID"]=roleID ;
             ViewState["EditMode"] = "Edit";
             //bind checkbox list with this customized list
