@@ -129,12 +129,12 @@ namespace CustomPermission.Admin
                                 }
                                 else
                                 {
-                                    List<string> loggedInUsers = (List<string>)Application["AffectedUsers"];
+                                    List<string> affectedUsers = (List<string>)Application["AffectedUsers"];
                                     foreach (string user in users)
                                     {
-                                        if (!loggedInUsers.Contains(user))
+                                        if (!affectedUsers.Contains(user))
                                         {
-                                            loggedInUsers.Add(user);
+                                            affectedUsers.Add(user);
                                         }
                                     }
 
