@@ -15,7 +15,6 @@ namespace CustomPermission.Admin
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            int roleid = Convert.ToInt32(ViewState["RoleID"]);
          
         }
         protected void grdroles_RowCommand(object sender, GridViewCommandEventArgs e)
